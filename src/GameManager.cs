@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class GameManager : MonoBehaviour
+{
+    public bool BossMode;
+    public int RoundMoney;
+}

@@ -1,0 +1,5 @@
+public static class GlobalData
+{
+    public static int Coin;
+    public static int CurrentExp;
+}
