@@ -13,7 +13,7 @@ public class DropCoin : MonoBehaviour
     void Update()
     {
 
-        Init();
+        MoveToCounter();
     }
 
     bool active = true;
@@ -33,7 +33,7 @@ public class DropCoin : MonoBehaviour
     GameManager gm;
 
 
-    void Init()
+    void MoveToCounter()
     {
         if (!gm.BossMode)
         {
